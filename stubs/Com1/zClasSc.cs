@@ -259,9 +259,21 @@ namespace Com1
 			}
 		}
 
+		// Monoでは mono F915.exe のプロセス名が mono になるので、コマンドラインの exe 名でも数える
 		public int GetProcessSu(string ApliCode,int n)
 		{
-			return Process.GetProcessesByName(ApliCode).Length;
+			int wSu=0;
+			foreach(Process wPro in Process.GetProcesses()) {
+				string wCmd="";
+				try {
+					wCmd=File.ReadAllText("/proc/"+wPro.Id+"/cmdline");
+				} catch(Exception) {
+				}
+				if(wPro.ProcessName==ApliCode | Array.Exists(wCmd.Split('\0'),x => Path.GetFileName(x)==ApliCode+".exe")) {
+					wSu++;
+				}
+			}
+			return wSu;
 		}
 
 		//------------------------------------------
@@ -296,10 +308,10 @@ namespace Com1
 			}
 		}
 
-		// URLやフォルダをシステムの既定の方法で開く
+		// URLやフォルダをシステムの既定の方法（xdg-open）で開く
 		public void aStartExeName(string Target)
 		{
-			Process.Start(Target);
+			Process.Start(new ProcessStartInfo("xdg-open","\""+Target+"\"") { UseShellExecute=false });
 		}
 
 		// 整数でmin～maxならfalse。違えば近い値をTextに入れてtrue（数字でなければ0とみなす）

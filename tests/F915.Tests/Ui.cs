@@ -71,26 +71,42 @@ namespace F915.Tests
 			}
 		}
 
-		// act が出すメッセージボックスに answer で答え、その文面を返す。出なければ null
-		public static string Answer(Action act, DialogResult answer)
+		// act が開くフォーム T（モーダルでも）ごとに一度 inside を呼び、開いた数を返す
+		public static int WhenOpen<T>(Action act, Action<T> inside) where T : Form
 		{
-			string text = null;
+			var seen = new System.Collections.Generic.List<T>();
 			var t = new System.Windows.Forms.Timer { Interval = 50 };
 			t.Tick += (s, e) =>
 			{
 				foreach (Form f in Application.OpenForms)
 				{
-					var field = f.GetType().GetField("msgbox_text", All);
-					if (field != null)
+					if (f is T && !seen.Contains((T)f) && f.Visible)
 					{
-						text = (string)field.GetValue(f);
-						f.DialogResult = answer;
+						seen.Add((T)f);
+						inside((T)f);
+						return;
 					}
 				}
 			};
 			t.Start();
 			act();
 			t.Stop();
+			return seen.Count;
+		}
+
+		// act が出すメッセージボックスに answer で答え、その文面を返す。出なければ null
+		public static string Answer(Action act, DialogResult answer)
+		{
+			string text = null;
+			WhenOpen<Form>(act, f =>
+			{
+				var field = f.GetType().GetField("msgbox_text", All);
+				if (field != null)
+				{
+					text = (string)field.GetValue(f);
+					f.DialogResult = answer;
+				}
+			});
 			return text;
 		}
 	}
