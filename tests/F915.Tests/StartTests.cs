@@ -28,5 +28,26 @@ namespace F915.Tests
 			Assert.Equal(170, g.Top);
 			g.Close();
 		}
+
+		// ▲/▼ で縮小・拡大、非アクティブで設定の透過率まで薄くなり、アクティブで戻る
+		[Fact]
+		public void SizeAndFade()
+		{
+			Ui.NewSettings();
+			var f = Ui.Open();
+			Ui.Click(f, "labelSize_Click");
+			Assert.Equal("▼", Ui.Text(f, "labelSize"));
+			Assert.Equal(140, f.Height);
+			Ui.Click(f, "labelSize_Click");
+			Assert.Equal(240, f.Height);
+
+			Ui.Click(f, "Timer01_Deactivate");
+			for (int i = 0; i < 25; i++)
+				Ui.Click(f, "timer4_Tick");
+			Assert.Equal(0.5, f.Opacity, 2);
+			Ui.Click(f, "Timer01_Activated");
+			Assert.Equal(1.0, f.Opacity, 2);
+			f.Close();
+		}
 	}
 }
