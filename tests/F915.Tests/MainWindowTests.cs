@@ -9,17 +9,12 @@ namespace F915.Tests
 {
 	public class MainWindowTests : IDisposable
 	{
-		readonly string afi = Ui.NewSettings();
 		Timer01 f;
 
 		Timer01 Open(string settings = null)
 		{
-			if (settings != null)
-			{
-				Directory.CreateDirectory(Path.GetDirectoryName(afi));
-				File.WriteAllText(afi, settings);
-			}
-			return f = Ui.Open();
+			Ui.NewSettings();
+			return f = Ui.Open(settings);
 		}
 
 		public void Dispose()

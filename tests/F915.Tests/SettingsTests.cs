@@ -34,9 +34,7 @@ namespace F915.Tests
 		[Fact]
 		public void SettingsShowSaveApplyAndOpenOnce()
 		{
-			Directory.CreateDirectory(Path.GetDirectoryName(afi));
-			File.WriteAllText(afi, "FormColor=3\nMojiColor=2\nTopMost=Off\nMemTimer2=00:07:30\nAlarmKaisu=5\nOpacity=80\n");
-			f = Ui.Open();
+			f = Ui.Open("FormColor=3\nMojiColor=2\nTopMost=Off\nMemTimer2=00:07:30\nAlarmKaisu=5\nOpacity=80\n");
 			Settings(d =>
 			{
 				Assert.True(Ui.Get<RadioButton>(d, "radioFcolor3").Checked);
@@ -110,9 +108,7 @@ namespace F915.Tests
 		[Fact]
 		public void StoredValuesOutOfRangeFallBack()
 		{
-			Directory.CreateDirectory(Path.GetDirectoryName(afi));
-			File.WriteAllText(afi, "FormColor=9\nMojiColor=0\nAlarmKaisu=150\nOpacity=5\nMemTimer5=00:75:99\n");
-			f = Ui.Open();
+			f = Ui.Open("FormColor=9\nMojiColor=0\nAlarmKaisu=150\nOpacity=5\nMemTimer5=00:75:99\n");
 			Settings(d =>
 			{
 				Assert.True(Ui.Get<RadioButton>(d, "radioFcolor1").Checked);

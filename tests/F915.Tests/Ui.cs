@@ -13,6 +13,7 @@ namespace F915.Tests
 	static class Ui
 	{
 		const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+		static string afi;
 
 		// 新しい設定フォルダ（XDG_CONFIG_HOME）を用意し、前のテストの開いたフォーム記録を消す
 		public static string NewSettings()
@@ -23,12 +24,17 @@ namespace F915.Tests
 			var sc = new Com1.zClasSc();
 			sc.FormOpenZumiCheck_Fdel("F915");
 			sc.FormOpenZumiCheck_Fdel("915");
-			return Path.Combine(dir, "F915", "MainInfo.Afi");
+			return afi = Path.Combine(dir, "F915", "MainInfo.Afi");
 		}
 
-		// Main と同じく Timer01 を作って表示する（Load が走る）
-		public static Timer01 Open()
+		// settings を MainInfo.Afi に書いてから、Main と同じく Timer01 を作って表示する（Load が走る）
+		public static Timer01 Open(string settings = null)
 		{
+			if (settings != null)
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(afi));
+				File.WriteAllText(afi, settings);
+			}
 			var f = new Timer01();
 			f.Show();
 			Application.DoEvents();
