@@ -264,13 +264,11 @@ namespace Com1
 		{
 			int wSu=0;
 			foreach(Process wPro in Process.GetProcesses()) {
-				string wCmd="";
 				try {
-					wCmd=File.ReadAllText("/proc/"+wPro.Id+"/cmdline");
-				} catch(Exception) {
-				}
-				if(wPro.ProcessName==ApliCode | Array.Exists(wCmd.Split('\0'),x => Path.GetFileName(x)==ApliCode+".exe")) {
-					wSu++;
+					if(wPro.ProcessName==ApliCode || Array.Exists(File.ReadAllText("/proc/"+wPro.Id+"/cmdline").Split('\0'),x => Path.GetFileName(x)==ApliCode+".exe")) {
+						wSu++;
+					}
+				} catch(Exception) {									// 終了したプロセス
 				}
 			}
 			return wSu;
