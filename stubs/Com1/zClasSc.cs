@@ -235,15 +235,20 @@ namespace Com1
 		}
 
 		//------------------------------------------
-		// 開いているフォーム（コード毎の一時フォルダに記録ファイル）とプロセス
+		// 開いているフォーム（コード毎の一時フォルダに、開いたプロセスの ID を記録）とプロセス
 		//------------------------------------------
 		public bool FormOpenZumiCheck_Open(string ApliCode,string FormName,int n)
 		{
 			string wFname=GetArcFolder_Temp(ApliCode)+FormName+".open";
-			if(File.Exists(wFname)) {
-				return false;
+			int wId;
+			if(File.Exists(wFname) && int.TryParse(File.ReadAllText(wFname),out wId)) {
+				try {
+					Process.GetProcessById(wId);
+					return false;
+				} catch(ArgumentException) {							// 記録したプロセスは終わっている
+				}
 			}
-			File.WriteAllText(wFname,"");
+			File.WriteAllText(wFname,Process.GetCurrentProcess().Id.ToString());
 			return true;
 		}
 

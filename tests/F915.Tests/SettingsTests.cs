@@ -68,6 +68,17 @@ namespace F915.Tests
 			Assert.Equal(saved, File.ReadAllText(afi));
 		}
 
+		// 終わったプロセスが残した記録では止めず、設定画面を開く
+		[Fact]
+		public void RecordOfAnEndedProcessDoesNotBlock()
+		{
+			var ended = System.Diagnostics.Process.Start("true");
+			ended.WaitForExit();
+			File.WriteAllText(new zClasSc().GetArcFolder_Temp("F915") + "設定.open", ended.Id.ToString());
+			f = Ui.Open();
+			Assert.Equal(1, Settings(d => Ui.Click(d, "buttonTojiru_Click")));
+		}
+
 		// 範囲外・空の入力は欄を離れると直し、Enter は飲み込む。時/分/秒のラベルは端で回る
 		[Fact]
 		public void InputIsCorrectedOnLeaving()
