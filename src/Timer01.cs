@@ -1101,6 +1101,7 @@ namespace F915
 
 			Set01 f1=new Set01();
 			f1.ShowDialog();		// モーダルダイアログ
+			f1.Dispose();
 
 			sub_AfiRead();
 		}
@@ -1613,11 +1614,12 @@ namespace F915
 			// wTick=現在時刻  付近が0のとき、Alarmタイマは Env.TickCntより-の値であることを基準とする
 		
 			int wTick=System.Environment.TickCount;
-			// TickCount wraps to a negative value after about 24.8 days; the start is rebased so
-			// the elapsed time carries on from gsKeisanTime2 instead of jumping.
+			// TickCount wraps from its maximum to its most negative value after about 24.8 days;
+			// the time since the start (wTick-gsTimerStart, still right across the wrap) is moved
+			// into gsTimerStartAdd and the start set to now, so the elapsed time carries on.
 			if(wTick<gsTimerStart) {							// Alarmタイマと共用している場合、Env.TickCount-gtStartし、マイナス値を用いているので、回避している。
-				gsTimerStart=gsKeisanTime2*-1;					// ストップウォッチ方式
-				gsTimerStartAdd=0;
+				gsTimerStartAdd=gsTimerStartAdd+(wTick-gsTimerStart);	// ストップウォッチ方式
+				gsTimerStart=wTick;
 			}
 
 			int wStpTime=wTick-gsTimerStart;					// 現在時刻-スタート時刻
@@ -2041,15 +2043,15 @@ namespace F915
 		private void timer2_Tick(object sender, System.EventArgs e)
 		{
 			int wTick=System.Environment.TickCount;
-			// Same TickCount wrap guard as in timer1_Tick, rebasing on the elapsed gtKeisanTime2
-			// so the countdown continues from where it was.
+			// Same TickCount wrap guard as in timer1_Tick, moving the time since the start into
+			// gtTimerStartAdd so the countdown continues from where it was.
 			if(wTick<gtTimerStart) {									// Env.TickCount-gtStartし、マイナス値を用いているので、回避している。
-				gtTimerStart=gtKeisanTime2*-1;
-				gtTimerStartAdd=0;
+				gtTimerStartAdd=gtTimerStartAdd+(wTick-gtTimerStart);
+				gtTimerStart=wTick;
 			}
 
 			int wStpTime=wTick-gtTimerStart;							// 現在時刻-スタート時刻
-			gtKeisanTime2=wStpTime+gtTimerStartAdd;	// 現在時刻-スタート時刻+*パッケージタイムでは未使用+1000分の1の加算数
+			gtKeisanTime2=wStpTime+gtTimerStartAdd;	// 現在時刻-スタート時刻+TickCount一周前までの経過時間+1000分の1の加算数
 			// Remaining time = target - elapsed; reaching 0 or less ends the countdown.
 			gtKeisanTime3=gtTimerSiteiMbyo-gtKeisanTime2;				// 指定値-スタート+経過時間
 
