@@ -1345,13 +1345,13 @@ public class Set01 : Form
 	//入力後の値チェック
 	private void textKaisu_Leave(object sender, EventArgs e)
 	{
-		// The text is only replaced when the range check returns true; the check may change aTokei
+		// The text is only replaced when the range check returns true; the check may change aSuji
 		// through ref.
-		string aTokei = textKaisu.Text;
-		bool ErrFlg1 = sc.TextSujiHaniCheck(ref aTokei,1,99);
+		string aSuji = textKaisu.Text;
+		bool ErrFlg1 = sc.TextSujiHaniCheck(ref aSuji,1,99);
 		if (ErrFlg1 == true)
 		{
-			textKaisu.Text = aTokei;
+			textKaisu.Text = aSuji;
 		}
 	}
 
@@ -1368,11 +1368,11 @@ public class Set01 : Form
 	//入力後の値チェック
 	private void textTouka_Leave(object sender, EventArgs e)
 	{
-		string aTokei = textTouka.Text;
-		bool ErrFlg1 = sc.TextSujiHaniCheck(ref aTokei,20,100);
+		string aSuji = textTouka.Text;
+		bool ErrFlg1 = sc.TextSujiHaniCheck(ref aSuji,20,100);
 		if (ErrFlg1 == true)
 		{
-			textTouka.Text = aTokei;
+			textTouka.Text = aSuji;
 		}
 	}
 
